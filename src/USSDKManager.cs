@@ -1,9 +1,7 @@
 using UnityEngine;
 using System.Runtime.InteropServices;
 using LitJson;
-using CallBackES;
 using LuaInterface;
-using ClientQuitSendHelper;
 
 using System;
 using System.Text;
@@ -21,7 +19,8 @@ public enum LOGIN_TYPE_US
     GOOGLE,
     FACEBOOK,
     LINE,
-    GUEST
+    GUEST,
+    GC
 }
 
 public class USSDKManager : MonoSingleton<USSDKManager>

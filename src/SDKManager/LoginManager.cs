@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
 using LuaInterface;
 using Msdk;
-using USDK;
-using telnorix.proto.cmd;
 using telnorix.proto.msg;
 
 namespace SDKManager

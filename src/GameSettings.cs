@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class GameSettings : ScriptableObject
+{
+    public string ServerHost;
+    public int ServerPort;
+}
