@@ -1,5 +1,8 @@
 using UnityEngine;
 
+/// <summary>
+/// Game settings asset (Resources/Settings/GameSettings): where the login server is.
+/// </summary>
 public class GameSettings : ScriptableObject
 {
     public string ServerHost;
