@@ -1,0 +1,7 @@
+/// <summary>
+/// How a loaded resource is kept.
+/// </summary>
+public enum ResourceTag
+{
+    ResourceDefault_inCache
+}
