@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Helpers the UI code shares: the message popup and the const strings.
+/// Helpers the UI code shares: the message popup, the const strings and the logout.
 /// </summary>
 public static class CommonFunction
 {
@@ -57,6 +57,16 @@ public static class CommonFunction
         {
             callback(popup);
         }
+    }
+
+    /// <summary>
+    /// Leaves the game server: the plat connection is closed and the player is logged out.
+    /// </summary>
+    public static void Logout()
+    {
+        GameSystem.Instance.mNetworkManager.m_platConn.Close();
+        Singleton<MainPlayer>.Instance.AccountID = "";
+        Singleton<MainPlayer>.Instance.AccountName = "";
     }
 
     /// <summary>

@@ -13,6 +13,7 @@ namespace LuaInterface
         public object this[string key]
         {
             get { return LuaState.FromLua(table[key]); }
+            set { table[key] = LuaState.ToLua(value); }
         }
     }
 }

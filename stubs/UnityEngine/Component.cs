@@ -25,5 +25,10 @@ namespace UnityEngine
         {
             return m_GameObject.GetComponent<T>();
         }
+
+        public Component GetComponent(System.Type type)
+        {
+            return m_GameObject.GetComponent<Component>(type);
+        }
     }
 }

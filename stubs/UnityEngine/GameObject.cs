@@ -99,9 +99,14 @@ namespace UnityEngine
 
         public T GetComponent<T>()
         {
+            return GetComponent<T>(typeof(T));
+        }
+
+        internal T GetComponent<T>(Type type)
+        {
             foreach (Component c in components)
             {
-                if (c is T)
+                if (type.IsInstanceOfType(c))
                 {
                     return (T)(object)c;
                 }

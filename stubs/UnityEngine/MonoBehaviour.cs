@@ -47,7 +47,13 @@ namespace UnityEngine
             {
                 return false;
             }
-            object[] args = method.GetParameters().Length == 0 ? null : new object[] { value };
+            ParameterInfo[] parameters = method.GetParameters();
+            // A host's typed line carries text: it is read as the number a method takes.
+            if (parameters.Length == 1 && value is string && parameters[0].ParameterType.IsPrimitive)
+            {
+                value = Convert.ChangeType(value, parameters[0].ParameterType);
+            }
+            object[] args = parameters.Length == 0 ? null : new object[] { value };
             try
             {
                 method.Invoke(this, args);
