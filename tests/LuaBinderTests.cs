@@ -6,13 +6,13 @@ public class LuaBinderTests
     [Fact]
     public void ScriptReadingAnUnboundTypeNameGetsTheType()
     {
-        LuaBinder.wrapList.Remove("telnorix_proto_msg_RoleInfo");
+        LuaBinder.wrapList.Remove("GameObject");
         LuaState state = LuaWrap.NewState();
 
-        object[] results = state.DoString("return telnorix_proto_msg_RoleInfo()");
+        object[] results = state.DoString("local g = GameObject('cube') return g");
 
-        Assert.IsType<telnorix.proto.msg.RoleInfo>(results[0]);
-        Assert.Contains("telnorix_proto_msg_RoleInfo", LuaBinder.wrapList);
+        Assert.Equal("cube", ((UnityEngine.GameObject)results[0]).name);
+        Assert.Contains("GameObject", LuaBinder.wrapList);
     }
 
     [Fact]

@@ -65,7 +65,7 @@ public class PlatLoginTests : IDisposable
         PlatNetwork.Instance.Login(network, Request("g-ann"));
 
         Assert.True(Pump(() => successes > 0));
-        VerifyCDKey sent = server.LastVerifyCDKey;
+        VerifyCDKey sent = server.Last<VerifyCDKey>(MsgID.VerifyCDKeyID);
         Assert.Equal("g-ann", sent.open_id);
         Assert.Equal("tok-g-ann", sent.access_token);
         Assert.Equal(3u, sent.channel_id);

@@ -35,10 +35,21 @@ public class GameServer
     private DateTime countsDay = DateTime.Today;
     private bool stopped;
 
+    // The last pack received of each id, as the client sent it.
+    private readonly Dictionary<MsgID, Pack> lastReceived = new Dictionary<MsgID, Pack>();
+
     /// <summary>
-    /// The last VerifyCDKey received, as the client sent it.
+    /// The last message received with that id, or null.
     /// </summary>
-    public VerifyCDKey LastVerifyCDKey { get; private set; }
+    public T Last<T>(MsgID id) where T : class
+    {
+        Pack pack;
+        lock (sync)
+        {
+            lastReceived.TryGetValue(id, out pack);
+        }
+        return pack == null ? null : pack.Deserialize<T>();
+    }
 
     public int Port
     {
@@ -151,6 +162,10 @@ public class GameServer
 
     private Pack Answer(Pack pack, ref string account)
     {
+        lock (sync)
+        {
+            lastReceived[pack.id] = pack;
+        }
         switch (pack.id)
         {
             case MsgID.VerifyCDKeyID:
@@ -184,7 +199,6 @@ public class GameServer
         resp.open_id = req.open_id;
         lock (sync)
         {
-            LastVerifyCDKey = req;
             if (string.IsNullOrEmpty(req.open_id))
             {
                 Log("VerifyCDKey without an open id: refused");
