@@ -5,10 +5,6 @@ namespace UnityEngine
 {
     public enum RuntimePlatform
     {
-        WindowsEditor,
-        WindowsPlayer,
-        OSXPlayer,
-        LinuxPlayer,
         IPhonePlayer,
         Android
     }
