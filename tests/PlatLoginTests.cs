@@ -1,49 +1,39 @@
 using System;
-using System.Diagnostics;
-using System.Threading;
 using telnorix.proto.msg;
 using UnityEngine;
 using Xunit;
 
 // J8: the plat login against the in-process server stand-in, at the port the GameSettings asset names.
-public class PlatLoginTests : IDisposable
+public class PlatLoginTests : GameTest
 {
-    private readonly GameServer server;
     private readonly NetworkManager network = new NetworkManager();
     private int successes;
 
     public PlatLoginTests()
     {
-        server = GameServer.Start(Resources.Load<GameSettings>("Settings/GameSettings").ServerPort);
         PlatNetwork.Instance.onLoginPlatSrvSuccess += OnSuccess;
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
         PlatNetwork.Instance.onLoginPlatSrvSuccess -= OnSuccess;
         network.m_platConn.Close();
-        server.Stop();
+        base.Dispose();
+    }
+
+    // Frames, with this test's own network pumped as GameSystem pumps the game's.
+    private bool Pump(Func<bool> done)
+    {
+        return RunUntil(() =>
+        {
+            network.Update();
+            return done();
+        });
     }
 
     private void OnSuccess()
     {
         successes++;
-    }
-
-    // Runs frames (NetworkManager.Update) until done or about 5 s have passed.
-    private bool Pump(Func<bool> done)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (clock.ElapsedMilliseconds < 5000)
-        {
-            network.Update();
-            if (done())
-            {
-                return true;
-            }
-            Thread.Sleep(10);
-        }
-        return false;
     }
 
     private static VerifyCDKey Request(string openId)
