@@ -40,14 +40,22 @@ public class PlatNetwork : Singleton<PlatNetwork>
             return;
         }
 
-        network.m_platMsgHandler.RegisterHandler(MsgID.VerifyCDKeyRespID, OnVerifyCDKeyResp);
-        if (!network.m_platConn.Connect(settings.ServerHost, settings.ServerPort))
+        Send(settings.ServerHost, settings.ServerPort, req, MsgID.VerifyCDKeyID, MsgID.VerifyCDKeyRespID, OnVerifyCDKeyResp);
+    }
+
+    /// <summary>
+    /// Connects to host:port and sends msg, with handler waiting for its answer. A server that is
+    /// not reached is logged, and the login stops there.
+    /// </summary>
+    private void Send<T>(string host, int port, T msg, MsgID id, MsgID answerId, Action<Pack> handler)
+    {
+        if (!network.m_platConn.Connect(host, port))
         {
-            network.m_platMsgHandler.UnregisterHandler(MsgID.VerifyCDKeyRespID, OnVerifyCDKeyResp);
-            Debug.LogWarning("plat login: login server not reached");
+            Debug.LogWarning("plat login: " + host + ":" + port + " not reached");
             return;
         }
-        network.m_platConn.SendPack(0, req, MsgID.VerifyCDKeyID);
+        network.m_platMsgHandler.RegisterHandler(answerId, handler);
+        network.m_platConn.SendPack(0, msg, id);
     }
 
     private void OnVerifyCDKeyResp(Pack pack)
@@ -61,17 +69,10 @@ public class PlatNetwork : Singleton<PlatNetwork>
         }
         accountId = resp.account_id;
 
-        network.m_platMsgHandler.RegisterHandler(MsgID.EnterPlatRespID, OnEnterPlatResp);
-        if (!network.m_platConn.Connect(resp.plat_ip, (int)resp.plat_port))
-        {
-            network.m_platMsgHandler.UnregisterHandler(MsgID.EnterPlatRespID, OnEnterPlatResp);
-            Debug.LogWarning("plat login: plat server " + resp.plat_ip + ":" + resp.plat_port + " not reached");
-            return;
-        }
         EnterPlat msg = new EnterPlat();
         msg.account_id = resp.account_id;
         msg.session = resp.session;
-        network.m_platConn.SendPack(0, msg, MsgID.EnterPlatID);
+        Send(resp.plat_ip, (int)resp.plat_port, msg, MsgID.EnterPlatID, MsgID.EnterPlatRespID, OnEnterPlatResp);
     }
 
     private void OnEnterPlatResp(Pack pack)
