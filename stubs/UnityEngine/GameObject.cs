@@ -13,10 +13,6 @@ namespace UnityEngine
         internal readonly bool m_InScene;
         readonly Transform m_Transform;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public GameObject(string name) : this(name, true)
         {
         }
