@@ -48,8 +48,7 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
 			app_id = USSDKParams.AdmobIDAndroid;
 
 		Debug.Log ("admob id:" + app_id);
-		// Without an app id the ad object stays null, and WatchAds and LoadRBvideo would then
-		// dereference null.
+		// Without an app id the ad object stays null, and WatchAds and LoadRBvideo do nothing.
 		if (string.IsNullOrEmpty(app_id))
 		{
 			return;
@@ -135,6 +134,8 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
 	public void WatchAds (uint vtype = 0)
 	{
 		Debug.Log ("观看视频 .. " + vtype);
+		if (mRads == null)
+			return;
 		Debug.Log ("isloaded .. " + mRads.IsLoaded ());
 		// A type of 0 keeps any pending type, so a retry from OnAdLoaded does not lose the
 		// original request.
@@ -152,6 +153,8 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
 	public void LoadRBvideo ()
 	{
 		Debug.Log ("LoadRBvideo");
+		if (mRads == null)
+			return;
 
 		string unit_id = string.Empty;
 			unit_id = USSDKParams.AdmobUnitAndroid;

@@ -80,6 +80,25 @@ public class SdkJobTests : GameTest
     }
 
     [Fact]
+    public void J2_WithoutAnAppIdWatchingAnAdDoesNothing()
+    {
+        string appId = USSDKParams.AdmobIDAndroid;
+        USSDKParams.AdmobIDAndroid = "";
+        GameObject go = new GameObject("NoAppIdAds");
+        try
+        {
+            ModAdsManager ads = go.AddComponent<ModAdsManager>();
+            ads.WatchAds(1);
+            ads.LoadRBvideo();
+        }
+        finally
+        {
+            USSDKParams.AdmobIDAndroid = appId;
+            UnityEngine.Object.Destroy(go);
+        }
+    }
+
+    [Fact]
     public void J3_InitSDKParamsFillsTheParamsFromTheSettingsAssets()
     {
         string unit = USSDKParams.AdmobUnitAndroid;

@@ -572,7 +572,7 @@ namespace SDKManager
 
         float checkDelta = 0;
         bool AppPause = false;
-        int enterBackgroundTime = 0;
+        long enterBackgroundTime = 0;
         int backgroundReloginInterval = 1800;
 
         public bool Update()
@@ -620,8 +620,8 @@ namespace SDKManager
 
             if (!pause)
             {
-                // DateTime.Now.Second is the second within the current minute, from 0 to 59.
-                int curTime = System.DateTime.Now.Second;
+                // Unix time in seconds, so the time spent in the background is measured across minutes.
+                long curTime = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 
                 // The second clause covers a clock value that went down while in the background.
                 if (!((curTime > enterBackgroundTime && curTime - enterBackgroundTime > backgroundReloginInterval) ||
@@ -635,7 +635,7 @@ namespace SDKManager
             }
             else
             {
-                enterBackgroundTime = System.DateTime.Now.Second;
+                enterBackgroundTime = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
             }
         }
 
