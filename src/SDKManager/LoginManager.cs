@@ -153,7 +153,7 @@ namespace SDKManager
                 if (LoginGo != null)
                 {
                     LoginButtons.Clear();
-                    UnityEngine.Object.Destroy((UnityEngine.Object)LoginGo, (float)0.300000011920929f);
+                    GameObject.Destroy(LoginGo, 0.3f);
                     LoginGo = null;
                     Debug.Log("已经删除sdk登录界面");
                 }
@@ -597,7 +597,6 @@ namespace SDKManager
             // The constructor subscribes once per instance and is never unsubscribed, so each load
             // of the Startup scene calls init again for as long as this singleton lives.
             UnityEngine.SceneManagement.SceneManager.sceneLoaded += OnSceneLoadOver;
-            USSDKManager at = USSDKManager.Instance;
             Debug.Log("firebase init here");
             Debug.Log("device info");
             USSDKManager.Instance.CalDeviceInfo();
