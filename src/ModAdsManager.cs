@@ -44,8 +44,7 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
 	{
 		Debug.Log ("AdMobInit");
 
-		string app_id = string.Empty;
-			app_id = USSDKParams.AdmobIDAndroid;
+		string app_id = USSDKParams.AdmobIDAndroid;
 
 		Debug.Log ("admob id:" + app_id);
 		// Without an app id the ad object stays null, and WatchAds and LoadRBvideo do nothing.
@@ -156,8 +155,7 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
 		if (mRads == null)
 			return;
 
-		string unit_id = string.Empty;
-			unit_id = USSDKParams.AdmobUnitAndroid;
+		string unit_id = USSDKParams.AdmobUnitAndroid;
 
 		Debug.Log ("unit_id:" + unit_id);
 		if (string.IsNullOrEmpty(unit_id))
@@ -167,13 +165,11 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
 		}
 
 		Debug.Log ("add test device id");
-		AdRequest request = null;
-		string android_id = string.Empty;
-			android_id = USSDKParams.AdmobTestDeviceAndroid;
+		string android_id = USSDKParams.AdmobTestDeviceAndroid;
 
 		Debug.Log ("admob device android:" + android_id);
 
-		request = new AdRequest.Builder ().AddTestDevice (android_id).Build ();
+		AdRequest request = new AdRequest.Builder ().AddTestDevice (android_id).Build ();
 
 		mRads.LoadAd (request, unit_id);
 	}

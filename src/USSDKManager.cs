@@ -568,8 +568,7 @@ public class USSDKManager : MonoSingleton<USSDKManager>
                 Debug.Log("GetPlayerInfoToClipboard");
                 // Returns whatever the native side reads from the clipboard, which may be null or
                 // empty.
-                string name = jo.Call<string>("getTextFromClipboard");
-                return name;
+                return jo.Call<string>("getTextFromClipboard");
             }
         }
     }
