@@ -4,7 +4,7 @@ using telnorix.proto.msg;
 using UnityEngine;
 using Xunit;
 
-// J6 sign-in, J7 login panel and J8 plat login, through the panel's clicks and the native messages.
+// Sign-in, the login panel and the plat login, through the panel's clicks and the native messages.
 public class LoginTests : GameTest
 {
     private readonly LOGIN_TYPE_US typeBefore;

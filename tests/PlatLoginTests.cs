@@ -3,7 +3,7 @@ using telnorix.proto.msg;
 using UnityEngine;
 using Xunit;
 
-// J8: the plat login against the in-process server stand-in, at the port the GameSettings asset names.
+// The plat login against the in-process server stand-in, at the port the GameSettings asset names.
 public class PlatLoginTests : GameTest
 {
     private readonly NetworkManager network = new NetworkManager();

@@ -7,9 +7,9 @@ using telnorix.proto.msg;
 using UnityEngine;
 using Xunit;
 
-// J2-J5, J9-J13: the SDK layer through USSDKManager / ModAdsManager as the program joins them,
+// The SDK layer through USSDKManager / ModAdsManager as the program joins them,
 // with native callbacks sent to the "USSDKManager" object as the phone's native side does.
-public class SdkJobTests : GameTest
+public class SdkTests : GameTest
 {
     private static GameObject Native => GameObject.Find("USSDKManager");
 
@@ -43,7 +43,7 @@ public class SdkJobTests : GameTest
     }
 
     [Fact]
-    public void J2_RewardedVideoGrantsGoodsUpToTheDailyLimitAndAnEarlyCloseSendsNothing()
+    public void RewardedVideoGrantsGoodsUpToTheDailyLimitAndAnEarlyCloseSendsNothing()
     {
         LoginAsGuest();
         ModAdsManager ads = ModAdsManager.Instance;
@@ -80,7 +80,7 @@ public class SdkJobTests : GameTest
     }
 
     [Fact]
-    public void J2_WithoutAnAppIdWatchingAnAdDoesNothing()
+    public void WithoutAnAppIdWatchingAnAdDoesNothing()
     {
         string appId = USSDKParams.AdmobIDAndroid;
         USSDKParams.AdmobIDAndroid = "";
@@ -99,7 +99,7 @@ public class SdkJobTests : GameTest
     }
 
     [Fact]
-    public void J3_InitSDKParamsFillsTheParamsFromTheSettingsAssets()
+    public void InitSDKParamsFillsTheParamsFromTheSettingsAssets()
     {
         string unit = USSDKParams.AdmobUnitAndroid;
         string key = USSDKParams.AppsFlyerKey;
@@ -124,7 +124,7 @@ public class SdkJobTests : GameTest
     }
 
     [Fact]
-    public void J4_PurchaseFinishedSendsTheOrderToValidateAndNothingWithoutASignature()
+    public void PurchaseFinishedSendsTheOrderToValidateAndNothingWithoutASignature()
     {
         LoginAsGuest();
         string json = "{\"orderId\":\"GPA.1234\",\"packageName\":\"com.standin.game\",\"productId\":\"com.standin.gem60\","
@@ -145,7 +145,7 @@ public class SdkJobTests : GameTest
     }
 
     [Fact]
-    public void J5_OppoTokenIsVerifiedAndPayPassesTheRechargeRowThenTheCallbackUrl()
+    public void OppoTokenIsVerifiedAndPayPassesTheRechargeRowThenTheCallbackUrl()
     {
         LoginAsGuest();
         Native.SendMessage("CheckOppoTokenAndSSoid", "{\"token\":\"oppo-tok\",\"ssoid\":\"oppo-ssoid\"}");
@@ -169,7 +169,7 @@ public class SdkJobTests : GameTest
     }
 
     [Fact]
-    public void J9_DeviceInfoWithEightFieldsFillsTheTableAndFewerLeaveIt()
+    public void DeviceInfoWithEightFieldsFillsTheTableAndFewerLeaveIt()
     {
         Dictionary<string, string> table = USSDKManager.Instance.deviceInfoDic;
         Dictionary<string, string> saved = new Dictionary<string, string>(table);
@@ -195,7 +195,7 @@ public class SdkJobTests : GameTest
     }
 
     [Fact]
-    public void J10_ClipboardGivesBackWhatWasCopied()
+    public void ClipboardGivesBackWhatWasCopied()
     {
         string info = "Mira#" + Guid.NewGuid().ToString("N");
         USSDKManager.Instance.CopyPlayerInfoToClipboard(info);
@@ -203,7 +203,7 @@ public class SdkJobTests : GameTest
     }
 
     [Fact]
-    public void J11_FacebookLoginBringsTheFriendsAndAGuestCannotSharePictures()
+    public void FacebookLoginBringsTheFriendsAndAGuestCannotSharePictures()
     {
         USSDKManager sdk = USSDKManager.Instance;
         LOGIN_TYPE_US type = sdk.loginTypeUs;
@@ -236,7 +236,7 @@ public class SdkJobTests : GameTest
     }
 
     [Fact]
-    public void J12_PermissionResultRunsOnlyTheHandlerOfItsPermission()
+    public void PermissionResultRunsOnlyTheHandlerOfItsPermission()
     {
         USSDKManager sdk = USSDKManager.Instance;
         const string camera = "android.permission.CAMERA";
@@ -263,7 +263,7 @@ public class SdkJobTests : GameTest
     }
 
     [Fact]
-    public void J13_LinksReachTheActivityOrTheBrowserAndQuitRaisesQuitting()
+    public void LinksReachTheActivityOrTheBrowserAndQuitRaisesQuitting()
     {
         USSDKManager sdk = USSDKManager.Instance;
         sdk.GotoGooglePlay("market://details?id=com.standin.game");
