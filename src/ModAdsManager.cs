@@ -130,7 +130,7 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
 		}
 	}
 
-	public void WatchAds (uint vtype = 0)
+	public void WatchAds (uint vtype = VedioNoneType)
 	{
 		Debug.Log ("观看视频 .. " + vtype);
 		if (mRads == null)
