@@ -111,8 +111,8 @@ namespace SDKManager
 
             if (transform == null)
             {
-                GameObject luginSceneGO = UIManager.Instance.ShowUI(UILayers.Login);
-                transform = luginSceneGO.transform;
+                GameObject uiLoginGo = UIManager.Instance.ShowUI(UILayers.Login);
+                transform = uiLoginGo.transform;
             }
         }
         public bool ShowSwitch = false;
